@@ -1,0 +1,23 @@
+using UnityEngine;
+
+public class Enemy : MonoBehaviour
+{
+    /// <summary>
+    /// Fires on entry into any trigger, not only the goal; the parameter name does not filter.
+    /// </summary>
+    private void OnTriggerEnter(Collider Goal)
+    {
+        Destroy(gameObject);
+    }
+    // Start is called before the first frame update
+    void Start()
+    {
+        
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        
+    }
+}
