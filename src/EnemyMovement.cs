@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class EnemyMovement : MonoBehaviour
 {
+    public Transform target;
     public float smoothTime = 10;
     Vector3 smoothVelocity = Vector3.zero;
     // Start is called before the first frame update

@@ -2,6 +2,8 @@ using UnityEngine;
 
 public partial class PlayerMovement : MonoBehaviour
 {
+    public float playerSpeed = 5;
+    GameObject player;
     // Start is called before the first frame update
     void Start()
     {
