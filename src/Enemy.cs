@@ -3,9 +3,9 @@ using UnityEngine;
 public class Enemy : MonoBehaviour
 {
     /// <summary>
-    /// Fires on entry into any trigger, not only the goal; the parameter name does not filter.
+    /// Fires on entry into any trigger, not only the goal.
     /// </summary>
-    private void OnTriggerEnter(Collider Goal)
+    private void OnTriggerEnter(Collider other)
     {
         Destroy(gameObject);
     }
